@@ -649,8 +649,8 @@ namespace JalsaTo
                     time_val_16 = time_val_16 + Convert.ToString(bt_time[2], 16).PadLeft(2, '0');
                     time_val_16 = time_val_16 + Convert.ToString(bt_time[1], 16).PadLeft(2, '0');
                     time_val_16 = time_val_16 + Convert.ToString(bt_time[0], 16).PadLeft(2, '0');
-                    string rec_data = setYVal_time(start_url[index_tmp], time_val_16);//设置Y型
-                    // A reply of 8 or more characters counts as success. Only then does the stored
+                    string[] rec_data = setYVal_time(start_url[index_tmp], time_val_16);//设置Y型
+                    // A reply of 8 or more entries counts as success. Only then does the stored
                     // state and the button image flip, so a short or empty reply leaves both
                     // unchanged.
                     if (rec_data.Length >= 8)
@@ -663,7 +663,7 @@ namespace JalsaTo
                 {
                     // Switching off passes the relay index as text rather than the address from
                     // start_url.
-                    string rec_data = setYVal(index_tmp + "", "0000");//设置Y型
+                    string[] rec_data = setYVal(index_tmp + "", "0000");//设置Y型
                     if (rec_data.Length >= 8)
                     {
                         y_val_statu_arr[index_tmp] = "0";
