@@ -641,9 +641,8 @@ namespace JalsaTo
             // 0x20 = 32 registers, which is 16 floats: eight K values followed by eight B values,
             // in the order of the array below.
             string regaddress = "0020";
-            // This byte count is taken as hex once converted, giving 0x64 = 100. The payload is
-            // 16*4 = 64 bytes, so this value disagrees with the data length.
-            string wbyte = "64";
+            // The byte count is sent as hex: 0x40 = 64, the 16*4 bytes of the payload.
+            string wbyte = "40";
             string allval = "";
             string str4byte = "";
             float tempval = 0;
