@@ -81,7 +81,7 @@ namespace Stubs
             return BitConverter.ToSingle(BitConverter.GetBytes(Read(register) | (uint)Read(register + 1) << 16), 0);
         }
 
-        void SetFloat(int register, float value)
+        public void SetFloat(int register, float value)
         {
             uint bits = BitConverter.ToUInt32(BitConverter.GetBytes(value), 0);
             Registers[register] = (ushort)bits;
