@@ -237,7 +237,7 @@ namespace JalsaTo.Tests
                 rig.Click("read_ver_btn");
                 Assert.Contains("-TX:01 03 00 05 00 08", get("command_rtx").Text);
                 Assert.Contains("-RX:01 03 10 00 44 45 4D 4F", get("command_rtx").Text);
-                Rig.Wait(() => false, 500);
+                Rig.Wait(() => false, 2000);
                 Assert.DoesNotContain(pollX, get("command_rtx").Text);
 
                 ((CheckBox)get("show_scan_command_cp")).Checked = true;
