@@ -49,7 +49,7 @@ namespace Stubs
             board.thread.Join();
         }
 
-        public void FactoryReset()
+        void FactoryReset()
         {
             lock (sync)
             {
@@ -140,7 +140,7 @@ namespace Stubs
         }
 
         // Turns off each held relay whose time is up.
-        public void Tick()
+        void Tick()
         {
             lock (sync)
             {
@@ -153,7 +153,7 @@ namespace Stubs
             }
         }
 
-        public static ushort Crc(byte[] data, int count)
+        static ushort Crc(byte[] data, int count)
         {
             ushort crc = 0xFFFF;
             for (int i = 0; i < count; i++)
@@ -166,7 +166,7 @@ namespace Stubs
         }
 
         // How long the frame that starts the buffer is, or 0 when that is not known yet.
-        public static int FrameLength(List<byte> buffer)
+        static int FrameLength(List<byte> buffer)
         {
             if (buffer.Count < 2) return 0;
             if (buffer[0] == 'H' && buffer[1] == ':') return 15;
@@ -179,7 +179,7 @@ namespace Stubs
         }
 
         // The answer to one whole frame, or null for none.
-        public byte[] Answer(byte[] f)
+        byte[] Answer(byte[] f)
         {
             lock (sync)
             {

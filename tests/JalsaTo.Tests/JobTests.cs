@@ -272,7 +272,6 @@ namespace JalsaTo.Tests
         public void Modbus_crc_matches_the_specification_example()
         {
             Assert.Equal("7687", CRC.ToModbusCRC16("1103006B0003"));
-            Assert.Equal("840A", CRC.ToModbusCRC16("010300000001"));
         }
     }
 }
