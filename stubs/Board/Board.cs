@@ -83,9 +83,8 @@ namespace Stubs
 
         public void SetFloat(int register, float value)
         {
-            uint bits = BitConverter.ToUInt32(BitConverter.GetBytes(value), 0);
-            Registers[register] = (ushort)bits;
-            Registers[register + 1] = (ushort)(bits >> 16);
+            Registers[register] = FloatWord(value, 0);
+            Registers[register + 1] = FloatWord(value, 1);
         }
 
         static ushort FloatWord(float value, int high)
