@@ -628,9 +628,9 @@ namespace JalsaTo
 
             //发送获取 modbus 2201
             string addr = "08";
-            // PadLeft keeps the slave field at two hex characters only for inputs of one or two
-            // characters. A value of three or more characters shifts every field that follows.
-            string nn = txt_slave.Text.PadLeft(2, '0');
+            // The decimal address is sent as two hex characters, so 10 becomes "0A". An address
+            // above 255 gives three characters and shifts every field that follows.
+            string nn = Convert.ToUInt16(Convert.ToInt32(txt_slave.Text)).ToString("X").PadLeft(2, '0');
             string sub_code = "02";
             string sel_disp = "0000";
 
@@ -717,7 +717,7 @@ namespace JalsaTo
 
 
             string addr = "08";
-            string nn = txt_slave.Text.PadLeft(2, '0');
+            string nn = Convert.ToUInt16(Convert.ToInt32(txt_slave.Text)).ToString("X").PadLeft(2, '0');
             string sub_code = "01";
             string sel_disp = "0000";
             string qty = (addr == "" ? "0000" : int.Parse(addr).ToString("X").PadLeft(4, '0'));
@@ -790,7 +790,7 @@ namespace JalsaTo
 
             //发送获取 modbus 2201
             string addr = "08";
-            string nn = txt_slave.Text.PadLeft(2, '0');
+            string nn = Convert.ToUInt16(Convert.ToInt32(txt_slave.Text)).ToString("X").PadLeft(2, '0');
             string sub_code = "0F";
             string sel_disp = "0000";
             string qty = (addr == "" ? "0000" : int.Parse(addr).ToString("X").PadLeft(4, '0'));
@@ -870,7 +870,7 @@ namespace JalsaTo
 
             //发送获取 modbus 2201
             string start = statu;
-            string nn = txt_slave.Text.PadLeft(2, '0');
+            string nn = Convert.ToUInt16(Convert.ToInt32(txt_slave.Text)).ToString("X").PadLeft(2, '0');
             string sub_code = "05";
             // The delay argument is placed in the 4-hex-character address field of a single-coil
             // write, so it selects which coil is written. Longer input is not truncated.
@@ -937,7 +937,7 @@ namespace JalsaTo
             float chanenl_val = BitConverter.ToSingle(BitConverter.GetBytes(Convert.ToUInt32("01004010", 16)), 0);
 
             //发送获取 modbus 2201
-            string nn = txt_slave.Text.PadLeft(2, '0');
+            string nn = Convert.ToUInt16(Convert.ToInt32(txt_slave.Text)).ToString("X").PadLeft(2, '0');
             string sub_code = "10";
             string qty = "0003";
 

@@ -24,10 +24,9 @@ namespace JalsaTo
             int slave = Convert.ToInt32(this.txt_slave.Text);
             this.lb_status.Text = "";
             string tx_strnum = "5";
-            // The slave text is padded but not converted to hex, so this frame is only right for
-            // addresses 0 to 9; "12" would be sent as byte 0x12, which is 18. The write methods
-            // convert with ToString("X") instead.
-            string device_slave = (this.txt_slave.Text as string).PadLeft(2, '0');//slave
+            // The decimal slave text is converted to hex, as the write methods do, so "12" is
+            // sent as byte 0x0C.
+            string device_slave = Convert.ToUInt16(Convert.ToInt32(this.txt_slave.Text)).ToString("X").PadLeft(2, '0');//slave
             string functioncode = "03";//功能码
             string addr = "0000";//地址
             // The register count is sent as four hex digits, so "5" becomes "0005" and "16"
@@ -176,8 +175,8 @@ namespace JalsaTo
                 return dianliu;
             }
             string tx_strnum = "2";
-            // Like read_param_modbus, the slave text is padded rather than converted to hex.
-            string device_slave = (this.txt_slave.Text as string).PadLeft(2, '0');//slave
+            // Like read_param_modbus, the decimal slave text is converted to hex.
+            string device_slave = Convert.ToUInt16(Convert.ToInt32(this.txt_slave.Text)).ToString("X").PadLeft(2, '0');//slave
             string functioncode = "03";//功能码
             string addr = "0020";//地址
             string str_reg17address = tx_strnum == "" ? "0000" : int.Parse(tx_strnum).ToString("X").PadLeft(4, '0');//寄存器数量
@@ -359,7 +358,7 @@ namespace JalsaTo
             //禁用所有控件
             this.setControlDisable();
             string tx_strnum = "2";
-            string device_slave = (this.txt_slave.Text as string).PadLeft(2, '0');//slave
+            string device_slave = Convert.ToUInt16(Convert.ToInt32(this.txt_slave.Text)).ToString("X").PadLeft(2, '0');//slave
             string functioncode = "03";//功能码
             // Same register pair as write_calibration, so the read-back shows the value just
             // written.
@@ -413,7 +412,7 @@ namespace JalsaTo
             // 16 registers hold eight floats of two registers each, giving 16*2+5 = 37 reply
             // bytes, with data in bytes 3 to 34.
             string tx_strnum = "16";
-            string device_slave = (this.txt_slave.Text as string).PadLeft(2, '0');//slave
+            string device_slave = Convert.ToUInt16(Convert.ToInt32(this.txt_slave.Text)).ToString("X").PadLeft(2, '0');//slave
             string functioncode = "03";//功能码
             // K values start at 0x0100 and B values follow at 0x0110, 16 registers later.
             // save_passage writes both blocks in one frame starting at 0x0100.
@@ -526,7 +525,7 @@ namespace JalsaTo
             }
             this.lb_status.Text = "";
             string tx_strnum = "16";
-            string device_slave = (this.txt_slave.Text as string).PadLeft(2, '0');//slave
+            string device_slave = Convert.ToUInt16(Convert.ToInt32(this.txt_slave.Text)).ToString("X").PadLeft(2, '0');//slave
             string functioncode = "03";//功能码
             string addr = "0110";//地址
             string str_reg17address = tx_strnum == "" ? "0000" : int.Parse(tx_strnum).ToString("X").PadLeft(4, '0');//寄存器数量

@@ -101,9 +101,9 @@ namespace JalsaTo
             string[] e = { "004E", "0045", "004F" };
             string[] f = { "0001", "0002", "0003" };
 
-            // The address text is padded but not converted, so it must already be two hex digits.
-            // "5" becomes "05", while "10" is sent as 0x10, which is 16.
-            string adder = txt_slave.Text.PadLeft(2, '0');
+            // The decimal address text is converted to two hex digits: "5" becomes "05" and "10"
+            // becomes "0A".
+            string adder = Convert.ToUInt16(Convert.ToInt32(txt_slave.Text)).ToString("X").PadLeft(2, '0');
             // Function 0x10 writes 4 registers (8 data bytes) starting at 0x0001: baud rate, data
             // bits, parity and stop bits in that order.
             string type = "10";
@@ -157,9 +157,8 @@ namespace JalsaTo
             lb_status.Text = "";
             setControlDisable();
 
-            // The slave byte is formatted as hex here, but the Modbus builders that use PadLeft on
-            // txt_slave.Text send the decimal text as hex digits. An address typed as 10 becomes
-            // 0x0A here and 0x10 there.
+            // The slave byte is formatted as hex here, as in the other Modbus builders. An address
+            // typed as 10 becomes 0x0A.
             string slave = Convert.ToUInt16(Convert.ToInt32(txt_slave.Text)).ToString("X").PadLeft(2, '0');
             // Register write (function 06) to register 0x0000 carrying the new address taken from
             // tx_slave_set; the request goes to the current address from txt_slave.
@@ -552,7 +551,7 @@ namespace JalsaTo
             // 8 registers starting at 0x0005 are read. The reply is 8×2 data bytes plus address,
             // function, byte count and 2-byte CRC, which makes 21 bytes.
             String num = "8"; //数量默认8 子路数
-            string optionaAdder = txt_slave.Text.PadLeft(2, '0');
+            string optionaAdder = Convert.ToUInt16(Convert.ToInt32(txt_slave.Text)).ToString("X").PadLeft(2, '0');
             string func = "03";
             string startAdder = "0005";
             string Num = num == "" ? "0000" : int.Parse(num).ToString("X").PadLeft(4, '0');
@@ -635,7 +634,7 @@ namespace JalsaTo
 
 
             String num = "8"; //数量默认8 子路数
-            string optionaAdder = txt_slave.Text.PadLeft(2, '0');
+            string optionaAdder = Convert.ToUInt16(Convert.ToInt32(txt_slave.Text)).ToString("X").PadLeft(2, '0');
             string func = "03";
             string startAdder = "0010";
             string Num = num == "" ? "0000" : int.Parse(num).ToString("X").PadLeft(4, '0');
@@ -694,7 +693,7 @@ namespace JalsaTo
             GroupBox[] pageGbox = new GroupBox[8] { passage_1_gb, passage_2_gb, passage_3_gb, passage_4_gb, passage_5_gb, passage_6_gb, passage_7_gb, passage_8_gb };
 
             String num = "16"; //数量16
-            string optionaAdder = txt_slave.Text.PadLeft(2, '0');
+            string optionaAdder = Convert.ToUInt16(Convert.ToInt32(txt_slave.Text)).ToString("X").PadLeft(2, '0');
             string func = "03";
             string startAdder = "0020";
             string Num = num == "" ? "0000" : int.Parse(num).ToString("X").PadLeft(4, '0');
@@ -712,7 +711,7 @@ namespace JalsaTo
             for (int i = 0; i < 3; i++)
             {
                 num = "16"; //数量16
-                optionaAdder = txt_slave.Text.PadLeft(2, '0');
+                optionaAdder = Convert.ToUInt16(Convert.ToInt32(txt_slave.Text)).ToString("X").PadLeft(2, '0');
                 func = "03";
 
                 switch (i)
@@ -837,7 +836,7 @@ namespace JalsaTo
 
 
             String num = "48"; //数量48 
-            string optionaAdder = txt_slave.Text.PadLeft(2, '0');
+            string optionaAdder = Convert.ToUInt16(Convert.ToInt32(txt_slave.Text)).ToString("X").PadLeft(2, '0');
             string func = "03";
             string startAdder = "0060";
             string Num = num == "" ? "0000" : int.Parse(num).ToString("X").PadLeft(4, '0');

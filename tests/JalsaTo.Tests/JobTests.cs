@@ -63,6 +63,16 @@ namespace JalsaTo.Tests
                 rig.Click("btn_con");
                 Assert.Equal("超时", rig.Text("lb_status"));
                 Assert.Equal("...", rig.Text("txt_series"));
+
+                rig.Click("btn_con");
+                rig.Board.Registers[0] = 10;
+                rig.Board.SetFloat(0x90, 4.5f);
+                rig.Board.Inputs = 0x05;
+                rig.Get<Control>("txt_slave").Text = "10";
+                rig.Click("btn_con");
+                Assert.Equal(new[] { "DEMO-8AIO", "10", "4.5", "2.5", "-1" },
+                    new[] { "txt_series", "tx_slave_set", "calibration_lb", "passage_3_k", "passage_8_b" }.Select(rig.Text));
+                Assert.Equal("1,0,1,0,0,0,0,0", string.Join(",", rig.Form.getXVal()));
             }
         }
 
