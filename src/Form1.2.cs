@@ -800,7 +800,8 @@ namespace JalsaTo
             // be misaligned.
             string nn_res = (nn + sub_code + sel_disp + qty + num + statu + CRC.ToModbusCRC16(nn + sub_code + sel_disp + qty + num + statu));
 
-            int resLength = 6;
+            // The reply echoes slave, function, start and quantity, then the CRC: 8 bytes.
+            int resLength = 8;
            
 
 
@@ -826,14 +827,14 @@ namespace JalsaTo
             if (strRes.Length == resLength)
             {
                 //返回数据
-                string val = ByteArrayToHexStringTrim(new byte[] { strRes[3] });
+                string val = statu;
                 var binStr = HexString2BinString(val);
                 char[] binAto = binStr.ToCharArray();
                 for (int i = 0; i < binAto.Length; i++)
                 {
-                    // The reply byte strRes[3] is decoded LSB-first, in the same way as getYVal.
-                    // The decoded result is then stored as the cached relay state in
-                    // y_val_statu_arr.
+                    // The echo holds no states, so the written byte statu is decoded LSB-first, in
+                    // the same way as getYVal. The decoded result is then stored as the cached
+                    // relay state in y_val_statu_arr.
                     result[i] = binAto[8 - (i + 1)].ToString();
                 }
                 y_val_statu_arr = result;

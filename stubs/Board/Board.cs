@@ -255,8 +255,7 @@ namespace Stubs
                 case 0x0F:
                     Coils = f[7];
                     Array.Clear(offAt, 0, 8);
-                    a.Add(1);
-                    a.Add(Coils);
+                    a.AddRange(new[] { f[2], f[3], f[4], f[5] });
                     break;
                 case 0x10:
                     for (int i = 0; i < value; i++)

@@ -209,6 +209,8 @@ namespace JalsaTo.Tests
             {
                 rig.Click("y_all_open_btn");
                 Assert.Equal(0xFF, rig.Board.Coils);
+                rig.Click("y3_statu_btn");
+                Assert.Equal(0xFB, rig.Board.Coils);
                 rig.Click("y_all_close_btn");
                 Assert.Equal(0, rig.Board.Coils);
             }
