@@ -722,10 +722,10 @@ namespace JalsaTo
             this.setControlDisable();
             // Only the low byte of the slave number fits in this frame.
             byte device_slave_byte = (byte)(Convert.ToInt32(this.txt_slave.Text) & 0xFF);
-            // This is a fixed 15-byte frame of its own, not Modbus RTU, and it carries no CRC
-            // computed here. The reply must also be exactly 15 bytes.
+            // This is a fixed 15-byte frame of its own, not Modbus RTU; its check byte is the sum
+            // of the bytes before it. The reply must also be exactly 15 bytes.
             byte[] bytearr = { 0x48, 0x3A, device_slave_byte, 0x06, 0x00, 0x00, 0x00, 0x00
-                 ,0x00, 0x00, 0x00, 0x00, 0x89, 0x45, 0x44 };
+                 ,0x00, 0x00, 0x00, 0x00, (byte)(0x48 + 0x3A + device_slave_byte + 0x06), 0x45, 0x44 };
 
             modbus.sendData(this.serialPort, bytearr, 0);
             byte[] gpscontrol_info_rev = modbus.revData(this.serialPort, 15);

@@ -219,9 +219,8 @@ namespace JalsaTo
 
             byte adder = (byte)(Convert.ToInt32(txt_slave.Text) & 0xff);
 
-            // Command 0x05 restores factory defaults. This frame carries a fixed check byte 0x88
-            // rather than calling GetVerifyCodeByte, so changing any other byte requires
-            // recomputing it.
+            // Command 0x05 restores factory defaults. The check byte is the sum of the bytes before
+            // it, so it follows the slave address.
             Byte[] enputBuf = {
                     0x48,0x3A,
                     adder,
@@ -233,7 +232,7 @@ namespace JalsaTo
                     0x00,
                     0x00, 0x00,
                     0x00,
-                    0x88,
+                    (byte)(0x48 + 0x3A + adder + 0x05),
                     0x45,
                     0x44
                 };
