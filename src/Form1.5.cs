@@ -632,9 +632,17 @@ namespace JalsaTo
                     int time = 0;
                     if (!time_txt_arr[index_tmp].Text.Equals(""))
                     {
-                        // An empty box sends a time of 0. Text that is not a valid Int32 makes
-                        // Convert throw.
-                        time = Convert.ToInt32(time_txt_arr[index_tmp].Text);
+                        // An empty box sends a time of 0. Text that is not a valid Int32 shows
+                        // 字符转换错误 and sends nothing.
+                        try
+                        {
+                            time = Convert.ToInt32(time_txt_arr[index_tmp].Text);
+                        }
+                        catch (Exception)
+                        {
+                            MessageBox.Show("字符转换错误");
+                            return;
+                        }
                     }
                     else
                     {

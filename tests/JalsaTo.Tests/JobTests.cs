@@ -199,6 +199,10 @@ namespace JalsaTo.Tests
                 rig.Click("y5_statu_btn");
                 Assert.Equal(0x10, rig.Board.Coils);
                 Assert.True(Rig.Wait(() => rig.Board.Coils == 0, 1500));
+
+                rig.Get<Control>("y4_time_txt").Text = "99999999999";
+                Assert.Equal(new[] { "字符转换错误" }, Rig.Answer(() => rig.Click("y4_statu_btn")));
+                Assert.Equal(0, rig.Board.Coils);
             }
         }
 

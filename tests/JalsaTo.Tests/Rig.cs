@@ -1,6 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -72,6 +74,32 @@ namespace JalsaTo.Tests
                 Thread.Sleep(5);
             }
             return true;
+        }
+
+        /// <summary>
+        /// Runs the action, closing each message box that it opens, and returns their texts. A
+        /// second box fails the action at once, since a box that keeps coming back would never let
+        /// it end.
+        /// </summary>
+        public static List<string> Answer(Action action)
+        {
+            List<string> texts = new List<string>();
+            List<Form> seen = new List<Form>();
+            System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 20 };
+            closer.Tick += delegate
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && !seen.Contains(f)).ToArray())
+                {
+                    seen.Add(box);
+                    texts.Add((string)Field(box, "msgbox_text"));
+                    box.Close();
+                    if (texts.Count > 1) throw new InvalidOperationException("Message boxes: " + string.Join(", ", texts));
+                }
+            };
+            closer.Start();
+            try { action(); }
+            finally { closer.Dispose(); }
+            return texts;
         }
 
         public void Dispose()
