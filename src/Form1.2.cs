@@ -212,7 +212,7 @@ namespace JalsaTo
             {
                 int try_time = 1;
                 // An empty box is treated as 1. Text that is not a number throws, and the catch
-                // shows an error and skips this tick.
+                // stops polling and shows an error.
                 if (auto_read_proqty_txt.Text.Equals(""))
                 {
                     try_time = 1;
@@ -223,15 +223,20 @@ namespace JalsaTo
                 }
                 tim = try_time;
                 // Values below 1 are rejected before they are assigned, because Timer.Interval
-                // throws on zero or negative values.
+                // throws on zero or negative values. Polling stops first, so that no further tick
+                // opens another message box while this one is shown.
                 if (tim < 1)
                 {
+                    auto_read_analog.Enabled = false;
+                    lb_analog_status.Visible = false;
                     MessageBox.Show("设置时间不能低于1");
                     return;
                 }
             }
             catch (Exception)
             {
+                auto_read_analog.Enabled = false;
+                lb_analog_status.Visible = false;
                 MessageBox.Show("获取异常");
                 return;
             }
@@ -258,6 +263,8 @@ namespace JalsaTo
         public void read() {
               //主线程
             BeginInvoke((EventHandler)((object e, EventArgs sss) => {
+                // A cycle still queued when the port was closed reads nothing.
+                if (conStatus == 0) return;
               //配置默认颜色
                 setDefaultColor();
                 string[] adc = getAdcVal();//获取模拟量

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -103,6 +104,15 @@ namespace JalsaTo.Tests
                 // Mono raises no Resize for the restore that it asks of the window manager.
                 typeof(Control).GetMethod("OnResize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(rig.Form, new object[] { EventArgs.Empty });
                 Assert.True(Rig.Wait(() => rig.Text("passage_1_adc_txt") == "0123"));
+
+                rig.Get<Control>("auto_read_proqty_txt").Text = "abc";
+                Assert.Equal(new[] { "获取异常" }, Rig.Answer(() => Rig.Wait(() => false, 1000)));
+
+                // A read cycle still queued at disconnect must leave the display as it was.
+                rig.Form.read();
+                rig.Click("btn_con");
+                Rig.Wait(() => false, 300);
+                Assert.Equal(Color.PapayaWhip, rig.Get<Control>("passage_1_adc_txt").BackColor);
             }
         }
 
