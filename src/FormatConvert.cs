@@ -289,8 +289,8 @@ namespace JalsaTo
         //字符串转为ASCii码
         public static string ToHex(string s, string charset, bool fenge)
         {
-            // Padding counts characters, not encoded bytes. {0:X} does not pad, so a byte below
-            // 0x10 yields one digit. "ab" with fenge gives "61,62".
+            // Padding counts characters, not encoded bytes. {0:X2} pads, so each byte yields two
+            // digits. "ab" with fenge gives "61,62".
             if ((s.Length % 2) != 0)
             {
                 s += " ";//空格
@@ -300,7 +300,7 @@ namespace JalsaTo
             string str = "";
             for (int i = 0; i < bytes.Length; i++)
             {
-                str += string.Format("{0:X}", bytes[i]);
+                str += string.Format("{0:X2}", bytes[i]);
                 if (fenge && (i != bytes.Length - 1))
                 {
                     str += string.Format("{0}", ",");

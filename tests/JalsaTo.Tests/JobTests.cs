@@ -295,9 +295,10 @@ namespace JalsaTo.Tests
         }
 
         [Fact]
-        public void Modbus_crc_matches_the_specification_example()
+        public void Crc_and_hex_text_match_their_examples()
         {
             Assert.Equal("7687", CRC.ToModbusCRC16("1103006B0003"));
+            Assert.Equal("0a20", FormatConvert.ToHex("\n", "ascii", false));
         }
     }
 }
