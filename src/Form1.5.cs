@@ -251,7 +251,7 @@ namespace JalsaTo
                 FileStream fs = new FileStream(fileurl, FileMode.Create, FileAccess.Write);
                 StreamWriter sw = new StreamWriter(fs);
                 //开始写入  
-                byte[] data = System.Text.Encoding.Default.GetBytes(content);
+                byte[] data = System.Text.Encoding.UTF8.GetBytes(content);
                 fs.Write(data, 0, data.Length);
                 fs.Flush();
                 fs.Close();

@@ -1325,6 +1325,7 @@ namespace JalsaTo
             // 
             // x4_btn
             // 
+            this.x4_btn.BackgroundImage = global::ZALDETEC_DAM_5802D_Relay.Properties.Resources.switch_init;
             this.x4_btn.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Zoom;
             this.x4_btn.FlatAppearance.BorderSize = 0;
             this.x4_btn.FlatStyle = System.Windows.Forms.FlatStyle.Flat;

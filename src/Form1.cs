@@ -515,17 +515,17 @@ namespace JalsaTo
                 aFile.Close();
             }
 
-            // This holds the last line read, not the whole file. It stays "" only when no line was
-            // read or the last line reached was blank. The check before the restore uses it as the
-            // "something was loaded" flag.
+            // This holds the last line read, not the whole file.
             string data = "";
             Dictionary<string, string> dic = new Dictionary<string, string>();
             // Any exception ends the read loop but keeps the entries added so far. A line with no
             // colon makes IndexOf return -1, and Substring(0, -1) throws. A key that appears twice
-            // makes Add throw. In both cases the lines after it are not read.
+            // makes Add throw. In both cases the lines after it are not read, and finally still
+            // closes the file.
+            StreamReader sr = null;
             try
             {
-                StreamReader sr = new StreamReader(path, Encoding.UTF8);
+                sr = new StreamReader(path, Encoding.UTF8);
                 string line;
                 
                 // Each line is expected as key:value, with the key being a control name or
@@ -550,11 +550,15 @@ namespace JalsaTo
 
 
             }
+            finally
+            {
+                if (sr != null) sr.Close();
+            }
             
                 
-            // Because data is the last line reached, a blank line that stops the parse leaves it
-            // "". In that case nothing is restored, even if earlier entries were loaded into dic.
-            if (!data.Equals(""))
+            // Whatever entries were loaded into dic are restored, even when a blank line stopped
+            // the parse.
+            if (dic.Count != 0)
             {
                 string cm_serialport_val;
                 // TryGetValue leaves the out value null when a key is missing. These nulls are
@@ -637,9 +641,10 @@ namespace JalsaTo
 
 
                 // Port settings are applied after the channel modes. Each is assigned even when
-                // its key was absent, which gives that control a null Text.
+                // its key was absent, which gives that control a null Text; the baud rate keeps
+                // its 9600 default instead.
                 cm_serialport.Text = cm_serialport_val;
-                com_baudrate_show.Text = com_baudrate_show_val;
+                com_baudrate_show.Text = com_baudrate_show_val ?? com_baudrate_show.Text;
                 comDataBits.Text = comDataBits_val;
                 comParityBits.Text = comParityBits_val;
                 comStopBits.Text = comStopBits_val;

@@ -39,12 +39,12 @@ namespace JalsaTo
 
                      if (n!=0)
                      {
-                         // Reads only when exactly dylen bytes are waiting; if more arrive before
-                         // the check, the count never matches and the call runs into the timeout.
-                         if (n == dylen)
+                         // Reads once at least dylen bytes are waiting, and takes the first dylen;
+                         // any more are discarded below.
+                         if (n >= dylen)
                          {
-                             byte[] buf = new byte[n];   //声明一个临时数组储存当前来的串口数据
-                             serialPort.Read(buf, 0, n); //读取缓冲数据
+                             byte[] buf = new byte[dylen];   //声明一个临时数组储存当前来的串口数据
+                             serialPort.Read(buf, 0, dylen); //读取缓冲数据
                              // Dropping leftover input here means the next reply starts from an
                              // empty buffer.
                              buffer = buf; serialPort.DiscardInBuffer();  //丢弃接收缓冲区数据
@@ -89,10 +89,10 @@ namespace JalsaTo
 
                     if (n != 0)
                     {
-                        if (n == dylen)
+                        if (n >= dylen)
                         {
-                            byte[] buf = new byte[n];   //声明一个临时数组储存当前来的串口数据
-                            serialPort.Read(buf, 0, n); //读取缓冲数据
+                            byte[] buf = new byte[dylen];   //声明一个临时数组储存当前来的串口数据
+                            serialPort.Read(buf, 0, dylen); //读取缓冲数据
 
                             buffer = buf; serialPort.DiscardInBuffer();  //丢弃接收缓冲区数据
                             System.Console.WriteLine("读完清" + r);
