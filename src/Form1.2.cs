@@ -227,16 +227,14 @@ namespace JalsaTo
                 // opens another message box while this one is shown.
                 if (tim < 1)
                 {
-                    auto_read_analog.Enabled = false;
-                    lb_analog_status.Visible = false;
+                    setControlDisable();
                     MessageBox.Show("设置时间不能低于1");
                     return;
                 }
             }
             catch (Exception)
             {
-                auto_read_analog.Enabled = false;
-                lb_analog_status.Visible = false;
+                setControlDisable();
                 MessageBox.Show("获取异常");
                 return;
             }
