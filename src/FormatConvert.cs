@@ -207,11 +207,11 @@ namespace JalsaTo
         /// <returns></returns>
         public static byte[] StrToHexByte(string hexString)
         {
-            // Spaces are removed first, so "12 00 03" gives {0x12,0x00,0x03}. A non-hex pair makes
-            // Convert.ToByte throw.
+            // Spaces are removed first, so "12 00 03" gives {0x12,0x00,0x03}. An odd last digit is
+            // padded to its own byte ("123" gives {0x12,0x03}). A non-hex pair makes Convert.ToByte throw.
             hexString = hexString.Replace(" ", "");
             if ((hexString.Length % 2) != 0)
-                hexString = hexString+" ";
+                hexString = hexString.Insert(hexString.Length - 1, "0");
             byte[] returnBytes = new byte[hexString.Length / 2];
             for (int i = 0; i < returnBytes.Length; i++)
                 returnBytes[i] = Convert.ToByte(hexString.Substring(i * 2, 2), 16);
@@ -320,11 +320,10 @@ namespace JalsaTo
             hex = hex.Replace("\n", "");
             hex = hex.Replace("\\", "");
             hex = hex.Replace(" ", "");
-            // Adding "20" keeps an odd length odd, so the lone last digit pairs with '2' and the
-            // final '0' is dropped: "616" reads as 61 62.
+            // An odd last digit is padded to its own byte: "616" reads as 61 06.
             if (hex.Length % 2 != 0)
             {
-                hex += "20";//空格
+                hex = hex.Insert(hex.Length - 1, "0");
             }
             // 需要将 hex 转换成 byte 数组。 
             byte[] bytes = new byte[hex.Length / 2];
