@@ -186,11 +186,17 @@ namespace Stubs
             }
         }
 
-        byte[] AnswerOwn(byte[] f)
+        // The own frame's check byte: the sum of its first 12 bytes.
+        static byte Check(byte[] f)
         {
             int sum = 0;
             for (int i = 0; i < 12; i++) sum += f[i];
-            if (f[2] != Registers[0] || f[12] != (byte)sum || f[13] != 'E' || f[14] != 'D') return null;
+            return (byte)sum;
+        }
+
+        byte[] AnswerOwn(byte[] f)
+        {
+            if (f[2] != Registers[0] || f[12] != Check(f) || f[13] != 'E' || f[14] != 'D') return null;
             byte[] a = (byte[])f.Clone();
             switch (f[3])
             {
@@ -211,9 +217,7 @@ namespace Stubs
                 default:
                     return null;
             }
-            sum = 0;
-            for (int i = 0; i < 12; i++) sum += a[i];
-            a[12] = (byte)sum;
+            a[12] = Check(a);
             return a;
         }
 
