@@ -9,7 +9,7 @@ namespace JalsaTo
         /// <summary>
         /// Lays out channel rows 2–8 and relay tabs; each row starts on 0~5V.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeChannels()
         {
 
             this.passage_2_gb.Controls.Add(this.passage_2_4_txt);

@@ -11,8 +11,8 @@ namespace JalsaTo
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Layout is suspended before setup, which continues in InitializeComponentPart2 through
-        /// Part4.
+        /// Layout is suspended before setup, which continues in InitializeChannels,
+        /// InitializeRelayButtons and InitializeSettingsAndForm.
         /// </summary>
         private void InitializeComponent()
         {
@@ -1309,9 +1309,9 @@ namespace JalsaTo
             this.passage_2_gb.Controls.Add(this.label30);
             this.passage_2_gb.Controls.Add(this.work_unit1_txt_2);
             this.passage_2_gb.Controls.Add(this.passage_2_3_txt);
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
+            this.InitializeChannels();
+            this.InitializeRelayButtons();
+            this.InitializeSettingsAndForm();
         }
     }
 }

@@ -8,7 +8,7 @@ namespace JalsaTo
         /// <summary>
         /// Output buttons share y_btn_Click; input buttons get no click handler.
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeRelayButtons()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.y27_delay_txt.TabIndex = 2;

@@ -2,7 +2,7 @@ namespace JalsaTo
 {
     partial class Form1
     {
-        private void InitializeComponentPart4()
+        private void InitializeSettingsAndForm()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             com_gb.Font = new System.Drawing.Font("宋体", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
