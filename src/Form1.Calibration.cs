@@ -253,7 +253,7 @@ namespace JalsaTo
                 // The coefficient maps the measured average onto the 4 V reference and is rounded
                 // to 4 decimals. An average of 3.95 gives 4/3.95 = 1.0127. The window check above
                 // keeps avgval away from 0.
-                float setval = (float)Math.Round((decimal)((float)4 / avgval), 4, MidpointRounding.AwayFromZero);//校准系数
+                float setval = (float)Math.Round((decimal)(4 / avgval), 4, MidpointRounding.AwayFromZero);//校准系数
                 if (write_calibration(setval))
                 {
                     // Stops the calibration timer only after the board accepts the write, so a

@@ -627,10 +627,6 @@ namespace JalsaTo
             //返回结果 字节 
             string[] result = new string[8];
 
-            //原通道值
-            string start_addr = "01004010";
-            float chanenl_val = BitConverter.ToSingle(BitConverter.GetBytes(Convert.ToUInt32(start_addr, 16)), 0);
-
             //发送获取 modbus 2201
             string addr = "08";
             // The decimal address is sent as two hex characters, so 10 becomes "0A". An address
@@ -712,10 +708,6 @@ namespace JalsaTo
             //返回结果 字节 
             string[] result = new string[8];
 
-            //原通道值
-            string start_addr = "01004010";
-            float chanenl_val = BitConverter.ToSingle(BitConverter.GetBytes(Convert.ToUInt32(start_addr, 16)), 0);
-
             //发送获取 modbus 2201
 
 
@@ -732,7 +724,6 @@ namespace JalsaTo
             int resLength = 6;
             //发送
             show_debug_form.add_record(DateTime.Now.ToLocalTime() + "-TX:" + ByteArrayToHexString(nn_res.StrToHexByte()), 1);
-            ByteArrayToHexString(nn_res.StrToHexByte());
             modbus.sendData(serialPort, nn_res.StrToHexByte(), 0);
 
             //读取相应
@@ -788,10 +779,6 @@ namespace JalsaTo
 
             //返回结果 字节 
             string[] result = new string[8];
-
-            //原通道值
-            string start_addr = "01004010";
-            float chanenl_val = BitConverter.ToSingle(BitConverter.GetBytes(Convert.ToUInt32(start_addr, 16)), 0);
 
             //发送获取 modbus 2201
             string addr = "08";
@@ -870,10 +857,6 @@ namespace JalsaTo
             //返回结果 字节 
             string[] result = new string[8];
 
-            //原通道值
-            string start_addr = "01004010";
-            float chanenl_val = BitConverter.ToSingle(BitConverter.GetBytes(Convert.ToUInt32(start_addr, 16)), 0);
-
             //发送获取 modbus 2201
             string start = statu;
             string nn = Convert.ToUInt16(Convert.ToInt32(txt_slave.Text)).ToString("X").PadLeft(2, '0');
@@ -938,9 +921,6 @@ namespace JalsaTo
 
             //返回结果 字节 
             string[] result = new string[8];
-
-            //原通道值
-            float chanenl_val = BitConverter.ToSingle(BitConverter.GetBytes(Convert.ToUInt32("01004010", 16)), 0);
 
             //发送获取 modbus 2201
             string nn = Convert.ToUInt16(Convert.ToInt32(txt_slave.Text)).ToString("X").PadLeft(2, '0');
@@ -1025,8 +1005,8 @@ namespace JalsaTo
             byte nn = GetVerifyCodeByte(read_param);
          
             read_param[12] = nn;
-            read_param[13] = (byte)0x45;
-            read_param[14] = (byte)0x44;
+            read_param[13] = 0x45;
+            read_param[14] = 0x44;
             //发送
             modbus.sendData(serialPort, read_param, 0);
             //读取相应
