@@ -728,8 +728,8 @@ namespace JalsaTo
                  ,0x00, 0x00, 0x00, 0x00, (byte)(0x48 + 0x3A + device_slave_byte + 0x06), 0x45, 0x44 };
 
             modbus.sendData(this.serialPort, bytearr, 0);
-            byte[] gpscontrol_info_rev = modbus.revData(this.serialPort, 15);
-            if (gpscontrol_info_rev.Length != 15)
+            byte[] device_info_rev = modbus.revData(this.serialPort, 15);
+            if (device_info_rev.Length != 15)
             {
                 this.lb_status.Text = "超时";
                 this.lb_status.ForeColor = System.Drawing.Color.Red;

@@ -260,7 +260,7 @@ namespace JalsaTo
         /// </summary>
         public void read() {
               //主线程
-            BeginInvoke((EventHandler)((object e, EventArgs sss) => {
+            BeginInvoke((EventHandler)((object sender, EventArgs args) => {
                 // A cycle still queued when the port was closed reads nothing.
                 if (conStatus == 0) return;
               //配置默认颜色
