@@ -543,7 +543,6 @@ namespace JalsaTo
                     string value = data.Substring(data.IndexOf(":") + 1, data.Length - data.IndexOf(":") - 1);
                     dic.Add(key, value);
                 }
-                sr.Close();
             }
             catch (Exception)
             {
